@@ -113,10 +113,10 @@ namespace System.Management
                 }
                 if (line.StartsWith("[") && line.EndsWith("]"))
                 {
-                    bool wanted = line.Substring(1, line.Length - 2).Equals(className, StringComparison.OrdinalIgnoreCase);
-                    current = wanted ? new ManagementObject() : null;
-                    if (wanted)
+                    current = null;
+                    if (line.Substring(1, line.Length - 2).Equals(className, StringComparison.OrdinalIgnoreCase))
                     {
+                        current = new ManagementObject();
                         objects.Add(current);
                     }
                     continue;
