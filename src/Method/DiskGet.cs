@@ -48,8 +48,8 @@ namespace _1688DownImage.Method
             try
             {
                 string cpuInfo = "";
-                ManagementClass cimobject = new ManagementClass("Win32_Processor");
-                ManagementObjectCollection moc = cimobject.GetInstances();
+                using ManagementClass cimobject = new ManagementClass("Win32_Processor");
+                using ManagementObjectCollection moc = cimobject.GetInstances();
 
                 foreach (ManagementObject mo in moc)
                 {
@@ -76,8 +76,8 @@ namespace _1688DownImage.Method
             try
             {
                 string Model = "";
-                ManagementClass cimobject = new ManagementClass("Win32_DiskDrive");
-                ManagementObjectCollection moc = cimobject.GetInstances();
+                using ManagementClass cimobject = new ManagementClass("Win32_DiskDrive");
+                using ManagementObjectCollection moc = cimobject.GetInstances();
 
                 foreach (ManagementObject mo in moc)
                 {

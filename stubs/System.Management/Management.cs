@@ -13,7 +13,7 @@ namespace System.Management
     /// <summary>
     /// A WMI class by name.
     /// </summary>
-    public class ManagementClass
+    public class ManagementClass : IDisposable
     {
         private readonly string className;
 
@@ -28,6 +28,13 @@ namespace System.Management
         public ManagementObjectCollection GetInstances()
         {
             return new ManagementObjectCollection(className);
+        }
+
+        /// <summary>
+        /// Holds nothing to release.
+        /// </summary>
+        public void Dispose()
+        {
         }
     }
 
@@ -64,7 +71,7 @@ namespace System.Management
     /// <summary>
     /// Runs a "select ... from Class" query.
     /// </summary>
-    public class ManagementObjectSearcher
+    public class ManagementObjectSearcher : IDisposable
     {
         private readonly string queryString;
 
@@ -87,12 +94,19 @@ namespace System.Management
             int from = Array.FindIndex(words, w => w.Equals("from", StringComparison.OrdinalIgnoreCase));
             return new ManagementObjectCollection(words[from + 1]);
         }
+
+        /// <summary>
+        /// Holds nothing to release.
+        /// </summary>
+        public void Dispose()
+        {
+        }
     }
 
     /// <summary>
     /// The instances of one class, read from the WMI_DATA file.
     /// </summary>
-    public class ManagementObjectCollection : IEnumerable
+    public class ManagementObjectCollection : IEnumerable, IDisposable
     {
         private readonly List<ManagementObject> objects = new List<ManagementObject>();
 
@@ -132,6 +146,13 @@ namespace System.Management
         public IEnumerator GetEnumerator()
         {
             return objects.GetEnumerator();
+        }
+
+        /// <summary>
+        /// Holds nothing to release.
+        /// </summary>
+        public void Dispose()
+        {
         }
     }
 
