@@ -102,8 +102,9 @@ namespace _1688DownImage.Method
             try
             {
                 string macaddress = string.Empty;
-                ManagementObjectSearcher QuerySN = new ManagementObjectSearcher("select * from Win32_baseboard");
-                foreach (ManagementObject mo in QuerySN.Get())
+                using ManagementObjectSearcher QuerySN = new ManagementObjectSearcher("select * from Win32_baseboard");
+                using ManagementObjectCollection moc = QuerySN.Get();
+                foreach (ManagementObject mo in moc)
                 {
                     macaddress = mo["SerialNumber"].ToString();
                     // Only the first baseboard is read; with none the result is an empty string.
@@ -127,10 +128,9 @@ namespace _1688DownImage.Method
                 ConnectionOptions myConn = new ConnectionOptions();
                 ManagementScope client = new ManagementScope("\\\\localhost", myConn);
                 ObjectQuery myObjectQuery = new ObjectQuery("select AddressWidth from Win32_Processor");
-                ManagementObjectSearcher mySearch = new ManagementObjectSearcher(client, myObjectQuery);
-                ManagementObjectCollection myObj = null;
+                using ManagementObjectSearcher mySearch = new ManagementObjectSearcher(client, myObjectQuery);
                 String addressWidth = null;
-                myObj = mySearch.Get();
+                using ManagementObjectCollection myObj = mySearch.Get();
                 foreach (ManagementObject i in myObj)
                 {
                     // The last processor's value wins; with no processors null is returned.
