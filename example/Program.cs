@@ -20,7 +20,7 @@ namespace Example
                 Console.WriteLine("NetCardInfo: " + card.Name + " " + card.GetPhysicalAddress());
             }
             Console.WriteLine("GetCpuinfo: " + DiskGet.GetCpuinfo());
-            Console.WriteLine("GetDsikinfo: " + DiskGet.GetDsikinfo());
+            Console.WriteLine("GetDiskinfo: " + DiskGet.GetDiskinfo());
             Console.WriteLine("GetMabdinfo: " + DiskGet.GetMabdinfo());
 
             if (args.Length > 0)

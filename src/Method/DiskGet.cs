@@ -71,7 +71,7 @@ namespace _1688DownImage.Method
         /// <summary>
         /// 获取硬盘型号
         /// </summary>
-        public static string GetDsikinfo()
+        public static string GetDiskinfo()
         {
             try
             {

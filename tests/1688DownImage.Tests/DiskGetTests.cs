@@ -49,10 +49,10 @@ namespace _1688DownImage.Tests
         }
 
         [Fact]
-        public void GetDsikinfoWrapsEachModel()
+        public void GetDiskinfoWrapsEachModel()
         {
             WriteWmiData("[Win32_DiskDrive]\nModel=m1\n[Win32_DiskDrive]\nModel=m2\n");
-            Assert.Equal("【m1】【m2】", DiskGet.GetDsikinfo());
+            Assert.Equal("【m1】【m2】", DiskGet.GetDiskinfo());
         }
 
         [Fact]
@@ -81,7 +81,7 @@ namespace _1688DownImage.Tests
         {
             WriteWmiData("[Win32_Processor]\nAddressWidth=64\n[Win32_DiskDrive]\nSize=1\n");
             Assert.Equal("Error1688DownImage", DiskGet.GetCpuinfo());
-            Assert.Equal("【】", DiskGet.GetDsikinfo());
+            Assert.Equal("【】", DiskGet.GetDiskinfo());
             Assert.Equal("", DiskGet.GetMabdinfo());
             WriteWmiData("");
             Assert.Null(DiskGet.OSBit());
