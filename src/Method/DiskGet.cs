@@ -101,16 +101,16 @@ namespace _1688DownImage.Method
         {
             try
             {
-                string macaddress = string.Empty;
+                string serialNumber = string.Empty;
                 using ManagementObjectSearcher QuerySN = new ManagementObjectSearcher("select * from Win32_baseboard");
                 using ManagementObjectCollection moc = QuerySN.Get();
                 foreach (ManagementObject mo in moc)
                 {
-                    macaddress = mo["SerialNumber"].ToString();
+                    serialNumber = mo["SerialNumber"].ToString();
                     // Only the first baseboard is read; with none the result is an empty string.
                     break;
                 }
-                return macaddress;
+                return serialNumber;
             }
             catch (Exception ex)
             {
@@ -126,15 +126,15 @@ namespace _1688DownImage.Method
             try
             {
                 ConnectionOptions myConn = new ConnectionOptions();
-                ManagementScope client = new ManagementScope("\\\\localhost", myConn);
+                ManagementScope scope = new ManagementScope("\\\\localhost", myConn);
                 ObjectQuery myObjectQuery = new ObjectQuery("select AddressWidth from Win32_Processor");
-                using ManagementObjectSearcher mySearch = new ManagementObjectSearcher(client, myObjectQuery);
+                using ManagementObjectSearcher mySearch = new ManagementObjectSearcher(scope, myObjectQuery);
                 String addressWidth = null;
-                using ManagementObjectCollection myObj = mySearch.Get();
-                foreach (ManagementObject i in myObj)
+                using ManagementObjectCollection moc = mySearch.Get();
+                foreach (ManagementObject mo in moc)
                 {
                     // The last processor's value wins; with no processors null is returned.
-                    addressWidth = i["AddressWidth"].ToString();
+                    addressWidth = mo["AddressWidth"].ToString();
                 }
                 return addressWidth;
             }
