@@ -26,12 +26,10 @@ namespace _1688DownImage.Method
         {
             try
             {
-                string macAddress = "";
                 NetworkInterface[] interfaces = NetworkInterface.GetAllNetworkInterfaces();
                 // Uses only the first adapter in enumeration order; with no adapters the index
                 // throws and the error text is returned.
-                macAddress = interfaces[0].GetPhysicalAddress().ToString();
-                return macAddress;
+                return interfaces[0].GetPhysicalAddress().ToString();
 
             }
             catch 
@@ -58,7 +56,7 @@ namespace _1688DownImage.Method
                     cpuInfo = cpuInfo + "【"+(mo.Properties["ProcessorId"].Value.ToString()+"】");
                 }
 
-                return cpuInfo.ToString();
+                return cpuInfo;
             }
             catch (Exception ex)
             {
@@ -85,7 +83,7 @@ namespace _1688DownImage.Method
                     Model = Model+"【"+(string)mo.Properties["Model"].Value +"】";
                 }
 
-                return Model.ToString();
+                return Model;
             }
             catch (Exception ex)
             {
